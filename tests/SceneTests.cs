@@ -1,0 +1,38 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// The scripts share static state (CustomAds' cursor, EventManager's event, the pointer).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class TestScene
+{
+    /// <summary>
+    /// The example's scene, saving to a PlayerPrefs file of its own.
+    /// </summary>
+    public static Scene New()
+    {
+        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".prefs"));
+        return new Scene();
+    }
+}
+
+public class PalletTests
+{
+    [Fact]
+    public void PressingThePaletteStopsPanningUntilReleased()
+    {
+        Scene scene = TestScene.New();
+        scene.Drag(10, 5);
+        Assert.Equal(new Vector3(-10, -5, 0), scene.Camera.transform.position);
+
+        scene.Pallet.OnDown();
+        scene.Drag(10, 5);
+        Assert.Equal(new Vector3(-10, -5, 0), scene.Camera.transform.position);
+
+        scene.Pallet.UpPointer();
+        scene.Drag(10, 5);
+        Assert.Equal(new Vector3(-20, -10, 0), scene.Camera.transform.position);
+    }
+}
