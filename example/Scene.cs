@@ -35,6 +35,7 @@ public class Scene
     public static void Main()
     {
         Scene scene = new Scene();
+        scene.PrintSlots();
         string line;
         while ((line = Console.ReadLine()) != null)
         {
@@ -58,9 +59,35 @@ public class Scene
                 Drag(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
                 Console.WriteLine("camera at " + Camera.transform.position);
                 break;
+            case "tap":
+                Tap(int.Parse(words[1]));
+                PrintSlots();
+                break;
             default:
                 Console.WriteLine("unknown line: " + string.Join(" ", words));
                 break;
+        }
+    }
+
+    /// <summary>
+    /// Slot n's click, as its button would call it.
+    /// </summary>
+    public void Tap(int n)
+    {
+        Ads.switchAds(Ads.transform.GetChild(n).gameObject);
+    }
+
+    /// <summary>
+    /// Each slot's number, app index, app name and icon.
+    /// </summary>
+    void PrintSlots()
+    {
+        for (int i = 0; i < Ads.transform.childCount; i++)
+        {
+            GameObject slot = Ads.transform.GetChild(i).gameObject;
+            int app = Ads.DisplayAdsIndex[int.Parse(slot.name)];
+            Sprite icon = slot.transform.GetChild(0).GetComponent<Image>().sprite;
+            Console.WriteLine("slot " + slot.name + ": app " + app + " " + Ads.appnames[app] + ", icon " + (icon == null ? "none" : icon.name));
         }
     }
 

@@ -178,10 +178,18 @@ public class CustomAds : MonoBehaviour
     }
 
 
+    /// <summary>
+    /// Restores the rotation, then gives each slot (a child of this panel, named by its number)
+    /// the next app of the rotation.
+    /// </summary>
     void Start()
     {
         currentAdIndex = 0;
         updateAdsSequence();
+        for (int i = 0; i < transform.childCount; i++)
+        {
+            showNextAd(transform.GetChild(i).gameObject);
+        }
     }
 
     /// <summary>
@@ -208,9 +216,18 @@ public class CustomAds : MonoBehaviour
         // Moves the outgoing app to the back of the rotation and saves the new order.
         swapAdsValues(DisplayAdsIndex[int.Parse(Holder.name)]);
         // The removal shifted every later entry left by one, so the cursor steps back to stay on
-        // the same next app. When the cursor is 0 this gives -1, and the next read throws.
-        currentAdIndex = currentAdIndex - 1;
+        // the same next app. At 0 nothing before the cursor moved, so it stays.
+        if (currentAdIndex > 0)
+            currentAdIndex = currentAdIndex - 1;
 
+        showNextAd(Holder);
+    }
+
+    /// <summary>
+    /// Shows the next app of the rotation in the given slot and registers it in DisplayAdsIndex.
+    /// </summary>
+    void showNextAd(GameObject Holder)
+    {
         int newAd_ID = RandomAdsIndex();
         DisplayAdsIndex[int.Parse(Holder.name)] = newAd_ID;
 

@@ -9,11 +9,19 @@ using Xunit;
 public static class TestScene
 {
     /// <summary>
+    /// Points PlayerPrefs at a new file of the test's own.
+    /// </summary>
+    public static void NewPrefsFile()
+    {
+        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".prefs"));
+    }
+
+    /// <summary>
     /// The example's scene, saving to a PlayerPrefs file of its own.
     /// </summary>
     public static Scene New()
     {
-        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".prefs"));
+        NewPrefsFile();
         return new Scene();
     }
 }
