@@ -34,6 +34,7 @@ public class Scene
 
     public static void Main()
     {
+        EventManager.CorrectColor += () => Console.WriteLine("correct colour signalled");
         Scene scene = new Scene();
         scene.PrintSlots();
         string line;
@@ -62,6 +63,9 @@ public class Scene
             case "tap":
                 Tap(int.Parse(words[1]));
                 PrintSlots();
+                break;
+            case "correct":
+                EventManager.CheckImage();
                 break;
             default:
                 Console.WriteLine("unknown line: " + string.Join(" ", words));

@@ -9,12 +9,11 @@ public class EventManager : MonoBehaviour
     public static event EventAction CorrectColor;
 
     /// <summary>
-    /// Raises CorrectColor. The event is invoked directly, so it throws if no handler is
-    /// subscribed.
+    /// Raises CorrectColor; with no handler subscribed it does nothing.
     /// </summary>
     public static void CheckImage()
     {
-        CorrectColor();
+        CorrectColor?.Invoke();
     }
 
 }
