@@ -44,7 +44,7 @@ public class Scene
         }
     }
 
-    public void Handle(string[] words)
+    void Handle(string[] words)
     {
         switch (words.Length > 0 ? words[0] : "")
         {
