@@ -41,31 +41,41 @@ namespace UnityEngine
             }
         }
 
-        private static Dictionary<string, int> Read()
+        private static string loadedFrom;
+        private static Dictionary<string, int> values;
+
+        /// <summary>
+        /// The values of the current file, read once for each file that PLAYERPREFS_FILE names.
+        /// </summary>
+        private static Dictionary<string, int> Values()
         {
-            Dictionary<string, int> values = new Dictionary<string, int>();
-            if (File.Exists(FilePath))
+            string path = FilePath;
+            if (path != loadedFrom)
             {
-                foreach (string line in File.ReadAllLines(FilePath))
+                values = new Dictionary<string, int>();
+                foreach (string line in File.Exists(path) ? File.ReadAllLines(path) : new string[0])
                 {
                     int separator = line.LastIndexOf('=');
                     values[line.Substring(0, separator)] = int.Parse(line.Substring(separator + 1));
                 }
+                loadedFrom = path;
             }
             return values;
         }
 
         public static int GetInt(string key, int defaultValue)
         {
-            return Read().TryGetValue(key, out int value) ? value : defaultValue;
+            return Values().TryGetValue(key, out int value) ? value : defaultValue;
         }
 
+        /// <summary>
+        /// Sets the value and writes the file at once, so that it outlives the run.
+        /// </summary>
         public static void SetInt(string key, int value)
         {
-            Dictionary<string, int> values = Read();
-            values[key] = value;
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(FilePath)));
-            File.WriteAllLines(FilePath, values.Select(pair => pair.Key + "=" + pair.Value));
+            Values()[key] = value;
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(loadedFrom)));
+            File.WriteAllLines(loadedFrom, values.Select(pair => pair.Key + "=" + pair.Value));
         }
     }
 
